@@ -9,6 +9,7 @@ namespace Garsalio.POF9
     [BepInDependency("OtherLoader")]
     public partial class POF9Plugin : BaseUnityPlugin
     {
+        internal new static BepInEx.Logging.ManualLogSource Logger;
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         private void Awake()
         {
@@ -18,7 +19,7 @@ namespace Garsalio.POF9
         private void LoadAssets()
         {
             // Patches must be in place before registration hands the asset bundles to the loader.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Garsalio.POF9");
+            new Harmony("Garsalio.POF9").PatchAll(Assembly.GetExecutingAssembly());
             // BasePath is the folder holding this assembly, so the bundles must ship alongside the
             // DLL.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Garsalio.POF9", "", "", "pof9", "");
